@@ -1,3 +1,4 @@
+using System;
 using Android.Runtime;
 using Java.Interop;
 
@@ -12,5 +13,16 @@ namespace Com.Dravavex.Survey.Callbacks
 		[Register ("onDismiss", "()V", "GetOnDismissHandler:Com.Dravavex.Survey.Callbacks.IOnDismissCallbackInvoker, GarriVan")]
 		void OnDismiss ();
 
+	}
+
+	internal partial class IOnDismissCallbackInvoker
+	{
+		static Delegate GetOnDismissHandler () => new _JniMarshal_PP_V (n_OnDismiss);
+
+		static void n_OnDismiss (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Dravavex.Survey.Callbacks.IOnDismissCallback> (native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnDismiss ();
+		}
 	}
 }

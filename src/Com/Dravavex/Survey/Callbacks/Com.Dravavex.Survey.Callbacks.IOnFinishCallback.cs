@@ -15,4 +15,18 @@ namespace Com.Dravavex.Survey.Callbacks
 		void OnFinish (string? p0, string? p1, global::Org.Json.JSONObject? p2);
 
 	}
+
+	internal partial class IOnFinishCallbackInvoker
+	{
+		static Delegate GetOnFinish_Ljava_lang_String_Ljava_lang_String_Lorg_json_JSONObject_Handler () => new _JniMarshal_PPLLL_V (n_OnFinish_Ljava_lang_String_Ljava_lang_String_Lorg_json_JSONObject_);
+
+		static void n_OnFinish_Ljava_lang_String_Ljava_lang_String_Lorg_json_JSONObject_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Dravavex.Survey.Callbacks.IOnFinishCallback> (native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			var p2 = global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.OnFinish (p0, p1, p2);
+		}
+	}
 }

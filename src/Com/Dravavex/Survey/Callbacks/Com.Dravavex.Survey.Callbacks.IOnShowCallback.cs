@@ -1,3 +1,4 @@
+using System;
 using Android.Runtime;
 using Java.Interop;
 
@@ -12,5 +13,16 @@ namespace Com.Dravavex.Survey.Callbacks
 		[Register ("onShow", "()V", "GetOnShowHandler:Com.Dravavex.Survey.Callbacks.IOnShowCallbackInvoker, GarriVan")]
 		void OnShow ();
 
+	}
+
+	internal partial class IOnShowCallbackInvoker
+	{
+		static Delegate GetOnShowHandler () => new _JniMarshal_PP_V (n_OnShow);
+
+		static void n_OnShow (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Dravavex.Survey.Callbacks.IOnShowCallback> (native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnShow ();
+		}
 	}
 }
